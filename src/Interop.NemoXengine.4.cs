@@ -1,0 +1,232 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace NemoXengine
+{
+    /// <summary>
+    /// Runtime-callable wrapper for the native decal component. The GUID selects the registered COM
+    /// class and must match the type library; each DispId below must match the native method, or
+    /// calls reach the wrong member.
+    /// </summary>
+    [ComImport, Guid("FF57EA4B-5D1B-41C7-9217-3DD53BFEBDF1"), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ClassInterface(ClassInterfaceType.None)]
+    public class cNemo_DecalsClass : cNemo_Decals, _cNemo_Decals
+    {
+        /// <summary>
+        /// Every member is an InternalCall extern, so the body lives in the COM object and the CLR
+        /// forwards the call; ref parameters are marshalled both ways and the native side may write
+        /// back into the caller's variables.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030000)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object Add_Decal([In, Out] ref DxVBLibA.D3DVECTOR SurfaceNormal, [In, Out] ref DxVBLibA.D3DVECTOR Position, [In, Out] ref float Size);
+       
+        /// <summary>
+        /// Variant result, marshalled as a VARIANT and surfaced as object; callers must cast or
+        /// inspect it rather than assume a type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030001)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object Add_DecalFromColResult([In, Out] ref NemoMathLIB.NemoColResult ColPak, [In, Out] ref float Size);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030002)]
+        public virtual extern bool Add_Texture([In, Out, MarshalAs(UnmanagedType.BStr)] ref string TextureFile);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030003)]
+        public virtual extern bool BuildVertexBuffer();
+        
+        /// <summary>
+        /// The default z-bias of 16 applies only when the caller omits the argument; since it is a
+        /// ref short, the value passed may be changed on return.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030005)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object Set_ZbiasValue([In, Out, Optional, DefaultParameterValue((short)16)] ref short Val);
+        
+        /// <summary>
+        /// Free is exposed as a separate call; the wrapper itself holds no state to release.
+        /// </summary>
+        [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Free();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030008)]
+        public virtual extern bool get_AlphaBlendingEnable();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030009)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_AlphaBlendingMode([In, Out] ref DxVBLibA.CONST_D3DBLEND srcBlend, [In, Out] ref DxVBLibA.CONST_D3DBLEND DestBlend);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000a)]
+        public virtual extern byte Get_AlphaReference();
+        
+        [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_AlphaTestingEnable();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000c)]
+        public virtual extern DxVBLibA.CONST_D3DCMPFUNC get_AlphaTestingFunction();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000d)]
+        public virtual extern int Get_TotalDecalsAdded();
+        
+        [DispId(0x6003000e), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int Get_NumofDecalsLimit();
+       
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000f)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern cNemo_BoundingBox Get_OBB();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030010)]
+        public virtual extern bool Get_ZwriteEnable();
+        
+        /// <summary>
+        /// MaxDecals defaults to 0x9c4, which is 2500 decals; it is passed by ref, so a literal
+        /// cannot be handed in directly and a local variable is needed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030011)]
+        public virtual extern void Initialize([In, Out, Optional, DefaultParameterValue(0x9c4)] ref int MaxDecals, [In] bool USE_DynamicDecals = false);
+        
+        [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Render([In] bool checkvisibility = true);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030013)]
+        public virtual extern void Set_AlphaBlendingEnable([In, Out] ref bool Enable);
+        
+        [DispId(0x60030014), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_AlphaBlendingMode([In, Out] ref DxVBLibA.CONST_D3DBLEND srcBlend, [In, Out] ref DxVBLibA.CONST_D3DBLEND DestBlend);
+       
+        /// <summary>
+        /// The alpha reference is a byte, so it ranges from 0 to 255.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030015)]
+        public virtual extern void Set_AlphaReference([In] byte alphaRef);
+        
+        [DispId(0x60030016), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_AlphaTestingEnable([In, Out] ref bool Enable);
+        
+        /// <summary>
+        /// The comparison defaults to greater-or-equal, matched against the value given to
+        /// Set_AlphaReference.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030017)]
+        public virtual extern void Set_AlphaTestingFunction([In] DxVBLibA.CONST_D3DCMPFUNC alphaFunc = DxVBLibA.CONST_D3DCMPFUNC.D3DCMP_GREATEREQUAL);
+        
+        [DispId(0x60030018), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_Color([In] int Color);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030019)]
+        public virtual extern void Set_EmitterBlendMode([In, Out] ref DxVBLibA.CONST_D3DBLEND srcBlend, [In, Out] ref DxVBLibA.CONST_D3DBLEND DestBlend);
+        
+        [DispId(0x6003001a), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_ZwriteEnable([In, Out] ref bool Enable);
+    }
+
+    /// <summary>
+    /// Runtime-callable wrapper for the native font component; the COM class is created through
+    /// this GUID, so it must match the registered type library. Draw calls are dispatched by
+    /// DispId, so the ids below must stay in step with the native interface.
+    /// </summary>
+    [ComImport, TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ClassInterface(ClassInterfaceType.None), Guid("A790FEEB-1BA9-4B40-96CB-97A803D870AA")]
+    public class cNemo_FontClass : cNemo_Font, _cNemo_Font
+    {
+        /// <summary>
+        /// Color defaults to -1, which as a 32-bit ARGB value has every bit set.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)]
+        public virtual extern void Draw_Text([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text, [In, Out] ref float Xpos, [In, Out] ref float Ypos, [In] int Color = -1);
+        
+        /// <summary>
+        /// Text is passed in only, unlike Draw_Text, but Color is a ref int, so a variable is
+        /// needed; Center defaults to false.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)]
+        public virtual extern void DrawBitMap_Text([In, MarshalAs(UnmanagedType.BStr)] string Text, [In, Out] ref float Xpos, [In, Out] ref float Ypos, [In, Out] ref int Color, [In] bool Center = false);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030005)]
+        public virtual extern bool get_AlphaBlendingEnable();
+        
+        [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern byte Get_AlphaReference();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030007)]
+        public virtual extern bool get_AlphaTestingEnable();
+        
+        [DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern DxVBLibA.CONST_D3DCMPFUNC get_AlphaTestingFunction();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030009)]
+        public virtual extern short Get_BufferSize();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000a)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string Get_SystemFontName([In] int FontIndex);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000b)]
+        public virtual extern int Get_SystemNumberOfFonts();
+        
+        /// <summary>
+        /// The grid counts give how many glyph cells the font texture is split into across and
+        /// down; for example, 16 by 16 gives 256 cells.
+        /// </summary>
+        [DispId(0x6003000c), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Init_FontEngine([In, MarshalAs(UnmanagedType.BStr)] string FontAlphabet, [In] int NumLettersHoriz, [In] int NumLettersVertical);
+        
+        /// <summary>
+        /// The start and end codes are bytes, so the character range is limited to 0 through 255.
+        /// </summary>
+        [DispId(0x6003000d), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Init_FontEngine2([In, Out] ref byte StartASCIIcode, [In, Out] ref byte EndASCIIcode, [In] int NumLettersHoriz, [In] int NumLettersVertical);
+        
+        [DispId(0x6003000e), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_AlphaBlendingEnable([In, Out] ref bool Enable);
+       
+        [DispId(0x6003000f), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_AlphaBlendingMode([In, Out] ref DxVBLibA.CONST_D3DBLEND srcBlend, [In, Out] ref DxVBLibA.CONST_D3DBLEND DestBlend);
+        
+        [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_AlphaReference([In] byte alphaRef);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030011)]
+        public virtual extern void Set_AlphaTestingEnable([In, Out] ref bool Enable);
+       
+        [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_AlphaTestingFunction([In] DxVBLibA.CONST_D3DCMPFUNC alphaFunc = DxVBLibA.CONST_D3DCMPFUNC.D3DCMP_GREATEREQUAL);
+        
+        [DispId(0x60030013), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_AlphetestAmount([In, Out] ref byte Alpha);
+        
+        /// <summary>
+        /// Argument order is destination first, then source, the reverse of Set_AlphaBlendingMode;
+        /// swapping them silently inverts the blend.
+        /// </summary>
+        [DispId(0x60030014), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_BlendingMode([In] DxVBLibA.CONST_D3DBLEND Destination, [In] DxVBLibA.CONST_D3DBLEND Src);
+       
+        /// <summary>
+        /// The buffer size is a 16-bit short, so it cannot go above 32767.
+        /// </summary>
+        [DispId(0x60030015), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_BufferSize([In] short Size);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030016)]
+        public virtual extern void Set_FontCharsOffset([In] float X_offset = 0f, [In] float Y_offset = 0f);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030017)]
+        public virtual extern void Set_FontParam([In, Out, MarshalAs(UnmanagedType.BStr)] ref string FontName, [In, Out] ref float FontSize, [In] bool Bold = false, [In] bool Italic = false, [In] bool Underline = false, [In] bool Strikethrough = false);
+       
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030018)]
+        public virtual extern void Set_FontSize([In] float WidthSize = 1f, [In] float HeightSize = 1f);
+        
+        /// <summary>
+        /// The Colorkey default of -1 has every bit set in a 32-bit color value.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030019)]
+        public virtual extern void Set_FontTexture([In, Out, MarshalAs(UnmanagedType.BStr)] ref string FontTextureBitmapFile, [In] int Colorkey = -1);
+        
+        [DispId(0x6003001a), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Set_FontTextureOffset([In] float X_offset = 0f, [In] float Y_offset = 0f);
+    }
+}
