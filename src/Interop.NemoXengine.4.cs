@@ -4,6 +4,9 @@ using System.Runtime.InteropServices;
 
 namespace NemoXengine
 {
+    [ComImport, CoClass(typeof(cNemo_DecalsClass)), Guid("9B97E2A8-6D9C-4467-AA93-CB9BB8572161")]
+    public interface cNemo_Decals : _cNemo_Decals { }
+
     /// <summary>
     /// Runtime-callable wrapper for the native decal component. The GUID selects the registered COM
     /// class and must match the type library; each DispId below must match the native method, or
@@ -123,6 +126,9 @@ namespace NemoXengine
         [DispId(0x6003001a), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Set_ZwriteEnable([In, Out] ref bool Enable);
     }
+
+    [ComImport, CoClass(typeof(cNemo_FontClass)), Guid("1B030C14-D9A6-49C2-8336-0B2FAF1685CB")]
+    public interface cNemo_Font : _cNemo_Font { }
 
     /// <summary>
     /// Runtime-callable wrapper for the native font component; the COM class is created through

@@ -4,6 +4,9 @@ using System.Runtime.InteropServices;
 
 namespace NemoXengine
 {
+    [ComImport, CoClass(typeof(cNemo_MD3Class)), Guid("062653BA-A4CA-46CA-B7F6-6D8315951341")]
+    public interface cNemo_MD3 : _cNemo_MD3 { }
+
     /// <summary>
     /// COM coclass wrapper: the runtime supplies every body, so members here must keep their
     /// DispIds, parameter order and marshalling exactly as the type library declares them, or

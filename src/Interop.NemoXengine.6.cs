@@ -8,6 +8,9 @@ namespace NemoXengine
 	using System.Runtime.InteropServices;
 	
 	
+	[ComImport, CoClass(typeof(cNemo_MeshClass)), Guid("1CE28171-BEB2-42F3-AD6E-F6DEA765F66A")]
+	public interface cNemo_Mesh : _cNemo_Mesh, __cNemo_Mesh_Event { }
+
 	/// <summary>
 	/// Runtime-callable wrapper for the native mesh object. Every member is an extern InternalCall,
 	/// so the runtime forwards each call to the native object through the dispatch ID on it, and no
@@ -500,5 +503,8 @@ namespace NemoXengine
 		[System.Runtime.InteropServices.DispId(1745027072)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void set_Vscal([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref DxVBLibA.D3DVECTOR p0);
+		
+		[method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern event __cNemo_Mesh_ProgressEventHandler Progress;
 	}
 }

@@ -5,6 +5,9 @@ namespace NemoXengine
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(cNemo_RenderToSurfaceClass)), Guid("14199FDA-2B11-4A59-B8B3-A0F4B59CA7E9")]
+    public interface cNemo_RenderToSurface : _cNemo_RenderToSurface { }
+
     /// <summary>
     /// Runtime-callable wrapper for a COM coclass. The Guid must match the registered CLSID, or
     /// creating an instance fails with a class-not-registered COM error. FAppObject and FPreDeclId
@@ -82,6 +85,9 @@ namespace NemoXengine
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+
+    [ComImport, CoClass(typeof(cNemo_Screen2DClass)), Guid("8B1D010A-020A-4F57-BBE6-8DD253864CAD")]
+    public interface cNemo_Screen2D : _cNemo_Screen2D { }
 
     /// <summary>
     /// Unlike the other two wrappers, this coclass carries only FCanCreate and has no predeclared
@@ -213,6 +219,9 @@ namespace NemoXengine
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+
+    [ComImport, CoClass(typeof(cNemo_ShaderClass)), Guid("839C61E7-595C-4BDD-8821-D41F6C972D2E")]
+    public interface cNemo_Shader : _cNemo_Shader { }
 
     /// <summary>
     /// COM coclass wrapper for shader loading. Like the render-to-surface wrapper, it carries

@@ -6,6 +6,9 @@ using NemoMathLIB;
 
 namespace NemoXengine
 {
+    [ComImport, CoClass(typeof(cNemo_SpriteAnimationClass)), Guid("E0F87B86-C7FE-42C7-B831-9F46FAD056D7")]
+    public interface cNemo_SpriteAnimation : _cNemo_SpriteAnimation { }
+
     /// <summary>
     /// COM coclass wrapper: every member is an extern InternalCall dispatched by the runtime to the
     /// native object, so declaration order, DispIds and signatures must keep matching the type

@@ -179,10 +179,10 @@ namespace NemoXengine
 
         public void Dispose()
         {
-            // Dispose runs the finalizer body, which unadvises every remaining sink, and then
+            // Dispose runs the finalizer's cleanup, which unadvises every remaining sink, and then
             // suppresses finalization so that cleanup happens once rather than again on the
             // finalizer thread.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -724,6 +724,7 @@ namespace NemoXengine
         NEMO_BLACKSMOKE_FX3 = 12,
         NEMO_SMOKE_SPECIAL1 = 13,
         NEMO_SMOKE_SPECIAL2 = 14,
+        NEMO_PATICLE_SMOKE_STYLE_DYNAMIC = 15,
     }
     
     [Guid("318B287F-A8DC-4E57-B4F0-50B363A41AD0")]
@@ -764,6 +765,7 @@ namespace NemoXengine
         NEMO_FIRE_FX19 = 18,
         NEMO_FIRE_FX20 = 19,
         NEMO_FIRE_FX21 = 20,
+        NEMO_PATICLE_FIRE_STYLE_DYNAMIC = 21,
     }
     
     [Guid("010A56DC-506D-4BC8-BDF6-5A9971ECA420")]
@@ -808,6 +810,8 @@ namespace NemoXengine
         LOW_QUALITY = 0,
         MEDIUM_QUALITY = 1,
         HI_QUALITY = 2,
+        LOWEST_QUALITY = 0,
+        HIGHEST_QUALITY = 2,
     }
     
     [Guid("F9374E0C-89E0-4C35-970E-2C0F6AD5D408")]

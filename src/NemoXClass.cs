@@ -7,6 +7,9 @@ using VBRUN;
 
 namespace NemoXengine
 {
+    [ComImport, CoClass(typeof(NemoXClass)), Guid("53506119-4746-4D5C-8E83-64ADDE37D790")]
+    public interface NemoX : _NemoX { }
+
     /// <summary>
     /// COM import of the engine coclass identified by this GUID. The runtime supplies every method
     /// body, so each extern below must keep its DispId, parameter order and marshalling in step

@@ -30,6 +30,12 @@ namespace NemoXengine
     [ComVisible(false)]
     public delegate void __cNemo_Mesh_ProgressEventHandler([MarshalAs(UnmanagedType.BStr), In, Out] ref string ProcessTitle, [In, Out] ref short PercentDone);
 
+    [ComEventInterface(typeof(__cNemo_Mesh), typeof(__cNemo_Mesh_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __cNemo_Mesh_Event
+    {
+        event __cNemo_Mesh_ProgressEventHandler Progress;
+    }
+
     /// <summary>
     /// Dual interface of the 3DS mesh class. COM binds vtable callers by slot order, so members
     /// must not be reordered, added or removed here without the type library changing too.

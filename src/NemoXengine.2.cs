@@ -3,15 +3,6 @@ using System.Runtime.InteropServices;
 namespace NemoXengine {
 
     /// <summary>
-    /// These values are sent to Init as integers and must stay equal to the native enumeration.
-    /// </summary>
-    public enum NEMO_SOUND_QUALITY {
-        LOWEST_QUALITY = 0,
-        MEDIUM_QUALITY = 1,
-        HIGHEST_QUALITY = 2
-    }
-
-    /// <summary>
     /// This is a dual, dispatchable interface. Calls go by DispId, so every id must match the
     /// native type library exactly. Renaming a method here is harmless, but changing an id breaks
     /// the call.
@@ -262,7 +253,7 @@ namespace NemoXengine {
         /// callers must supply every argument themselves.
         /// </summary>
         [DispId(1610809360)]
-        bool Init([In] int appHandle, [In] DxVBLibA.CONST_DSSCLFLAGS Priority = DxVBLibA.CONST_DSSCLFLAGS.DSSCL_NORMAL, [In, Optional, DefaultParameterValue((short)50), MarshalAs(UnmanagedType.Struct)] object UNITFACTOR, [In] NEMO_SOUND_QUALITY Algorythm = NEMO_SOUND_QUALITY.MEDIUM_QUALITY);
+        bool Init([In] int appHandle, [In, Optional, DefaultParameterValue(DxVBLibA.CONST_DSSCLFLAGS.DSSCL_NORMAL)] DxVBLibA.CONST_DSSCLFLAGS Priority, [In, Optional, DefaultParameterValue((short)50), MarshalAs(UnmanagedType.Struct)] object UNITFACTOR, [In] NEMO_SOUND_QUALITY Algorythm = NEMO_SOUND_QUALITY.MEDIUM_QUALITY);
 
         /// <summary>
         /// The returned short is the buffer index that the other methods take. Play_BUF takes it by

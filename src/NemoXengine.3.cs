@@ -7,6 +7,9 @@ using NemoMathLIB;
 
 namespace NemoXengine
 {
+	[ComImport, CoClass(typeof(cNemo_CameraClass)), Guid("66198917-7854-4BC6-983D-8F4B13EB08CF")]
+	public interface cNemo_Camera : _cNemo_Camera { }
+
 	/// <summary>
 	/// Instances come from COM: creating this class with new activates the coclass registered under
 	/// the Guid below, and every member is forwarded to it. None of the methods has a managed body,
@@ -179,6 +182,9 @@ namespace NemoXengine
 		public virtual extern void Set_ViewFrustum([In][Out][MarshalAs(UnmanagedType.Struct)] ref object Near, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Far, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object FovAngle, [In][Out][Optional][DefaultParameterValue((short)(-1))][MarshalAs(UnmanagedType.Struct)] ref object Aspect);
 	}
 
+	[ComImport, CoClass(typeof(cNemo_CarPhysicsClass)), Guid("18AE915F-33C4-4717-B5FE-0278292BA8EC")]
+	public interface cNemo_CarPhysics : _cNemo_CarPhysics { }
+
 	/// <summary>
 	/// This is a COM coclass like the camera class. Members dispatch by DispId to the registered
 	/// object, so the ids and attributes must match the type library exactly.
@@ -272,6 +278,9 @@ namespace NemoXengine
 		public virtual extern void Update_Physics([In] [Optional] [DefaultParameterValue(0.005f)] float dt);
 	}
 
+	[ComImport, CoClass(typeof(cNemo_CollisionManagerClass)), Guid("EE717566-DDD7-4FA0-920E-966891CA041C")]
+	public interface cNemo_CollisionManager : _cNemo_CollisionManager { }
+
 	/// <summary>
 	/// This is a COM coclass that forwards collision queries to the engine by DispId.
 	/// </summary>
@@ -316,6 +325,9 @@ namespace NemoXengine
 		[DispId(1610809349)]
 		public virtual extern bool Check_SphereSlidingCollision([In][Out] ref D3DVECTOR Vpoint, [In][Out] ref D3DVECTOR RetPos, [In] float Radius = 20f);
 	}
+
+	[ComImport, CoClass(typeof(cNemo_CurveClass)), Guid("F21BAD1F-A113-4B44-B2A1-E8DBEEDB9E1F")]
+	public interface cNemo_Curve : _cNemo_Curve { }
 
 	/// <summary>
 	/// This is a COM coclass that holds control points and builds curve points from them in the

@@ -4,6 +4,9 @@ using System.Runtime.InteropServices;
 
 namespace NemoXengine
 {
+    [ComImport, CoClass(typeof(cNemo_GraphicFXClass)), Guid("969681E7-26B0-4C1E-A27A-BA38A0ED1A3B")]
+    public interface cNemo_GraphicFX : _cNemo_GraphicFX { }
+
     /// <summary>
     /// Runtime-callable wrapper for a COM coclass; the Guid must match the registered CLSID or
     /// construction fails with a class-not-registered error. ClassInterfaceType.None means members
@@ -176,6 +179,9 @@ namespace NemoXengine
         [DispId(1610809376)]
         public virtual extern void UpdateFade();
     }
+
+    [ComImport, CoClass(typeof(cNemo_InputClass)), Guid("4894841E-2FB5-4CD0-BA3C-DBFCE4DD8FC7")]
+    public interface cNemo_Input : _cNemo_Input { }
 
     /// <summary>
     /// The FAppObject and FPreDeclId flags in the type library mark this as the library's

@@ -3,6 +3,9 @@ using System.Runtime.InteropServices;
 namespace NemoXengine
 {
 
+    [ComImport, CoClass(typeof(cNemo_LensFlareClass)), Guid("A085EC47-3F87-49DE-BBD0-0BEACA3316F8")]
+    public interface cNemo_LensFlare : _cNemo_LensFlare { }
+
     /// <summary>
     /// Runtime-callable wrapper for the lens flare component. ComImport with extern InternalCall
     /// methods means there are no managed bodies: every call goes to the COM object registered
@@ -95,6 +98,9 @@ namespace NemoXengine
         [System.Runtime.InteropServices.DispId(1610809365)]
         public virtual extern void Set_SunSize([System.Runtime.InteropServices.In] float Size);
     }
+
+    [ComImport, CoClass(typeof(cNemo_LightClass)), Guid("DEF921A5-C65F-4939-94D5-25A44104B4EE")]
+    public interface cNemo_Light : _cNemo_Light { }
 
     /// <summary>
     /// Runtime-callable wrapper for a scene light. It has the same rules as the lens flare wrapper:
@@ -219,6 +225,9 @@ namespace NemoXengine
         [System.Runtime.InteropServices.DispId(1610809367)]
         public virtual extern void Set_Type([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref DxVBLibA.CONST_D3DLIGHTTYPE LightType);
     }
+
+    [ComImport, CoClass(typeof(cNemo_MD2Class)), Guid("8F22A95D-0CBE-460B-8541-F06E72166B8F")]
+    public interface cNemo_MD2 : _cNemo_MD2 { }
 
     /// <summary>
     /// Wrapper for an animated character model with optional weapon. Properties exposed to COM as

@@ -199,7 +199,7 @@ namespace NemoXengine {
         short Get_MOUSE_Cursor_API_Y();
         
         [DispId(1610809387)]
-        bool Get_MouseBouton([MarshalAs(UnmanagedType.I4)] [In()] global::NemoMathLIB.NEMO_MOUSE_BUTTON BUTTON);
+        bool Get_MouseBouton([MarshalAs(UnmanagedType.I4)] [In()] global::NemoXengine.NEMO_MOUSE_BUTTON BUTTON);
         
         [DispId(1610809388)]
         short Get_MouseXmove();
@@ -355,7 +355,7 @@ namespace NemoXengine {
         void Set_EngineDitherEnable([In()] bool Enable);
         
         [DispId(1610809427)]
-        void Set_EngineFillMode([MarshalAs(UnmanagedType.I4)] [In()] global::NemoMathLIB.NEMO_FILL_MODE FillMode);
+        void Set_EngineFillMode([MarshalAs(UnmanagedType.I4)] [In()] global::NemoXengine.NEMO_FILL_MODE FillMode);
         
         [DispId(1610809428)]
         void Set_EngineMipMapLodBias([In()] float BiasVal);
@@ -370,7 +370,7 @@ namespace NemoXengine {
         void Set_EngineRenderState([MarshalAs(UnmanagedType.I4)] [In()] global::DxVBLibA.CONST_D3DRENDERSTATETYPE RenderState, [In()] [Out()] ref int Val);
         
         [DispId(1610809431)]
-        void Set_EngineShadeMode([MarshalAs(UnmanagedType.I4)] [In()] global::NemoMathLIB.NEMO_SHADING_MODE ShadingModel);
+        void Set_EngineShadeMode([MarshalAs(UnmanagedType.I4)] [In()] global::NemoXengine.NEMO_SHADING_MODE ShadingModel);
         
         [DispId(1610809432)]
         void Set_EngineSpecularEnable([In()] bool Enable);
@@ -399,10 +399,10 @@ namespace NemoXengine {
         /// When ANISOTROPY_LEVEL is omitted, 4 is passed.
         /// </summary>
         [DispId(1610809436)]
-        void Set_EngineTextureFilter([MarshalAs(UnmanagedType.I4)] [In()] global::NemoMathLIB.NEMO_FILTERING_MODE Filter, [MarshalAs(UnmanagedType.I4)] [In()] [Optional()] [DefaultParameterValue(4)] int ANISOTROPY_LEVEL);
+        void Set_EngineTextureFilter([MarshalAs(UnmanagedType.I4)] [In()] global::NemoXengine.NEMO_FILTERING_MODE Filter, [MarshalAs(UnmanagedType.I4)] [In()] [Optional()] [DefaultParameterValue(4)] int ANISOTROPY_LEVEL);
         
         [DispId(1610809437)]
-        void Set_EngineTextureMipMapFilter([MarshalAs(UnmanagedType.I4)] [In()] global::NemoMathLIB.NEMO_TEXTURE_FILTER MimapFilter);
+        void Set_EngineTextureMipMapFilter([MarshalAs(UnmanagedType.I4)] [In()] global::NemoXengine.NEMO_TEXTURE_FILTER MimapFilter);
         
         [DispId(1610809438)]
         void Set_EngineVertexShader([MarshalAs(UnmanagedType.I4)] [In()] global::NemoMathLIB.NEMO_VERTEX_FVF FVF_format);

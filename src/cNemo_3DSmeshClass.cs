@@ -4,6 +4,9 @@ using System.Runtime.InteropServices;
 
 namespace NemoXengine
 {
+    [ComImport, CoClass(typeof(cNemo_3DSmeshClass)), Guid("C6EA0E9F-D0E8-499E-A5A1-A81F52E97959")]
+    public interface cNemo_3DSmesh : _cNemo_3DSmesh { }
+
     /// <summary>
     /// Runtime-callable wrapper: every member is implemented by the COM object behind this Guid, so
     /// attribute values (Guid, DispIds, marshalling) must match the type library exactly or calls

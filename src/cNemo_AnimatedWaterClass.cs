@@ -4,6 +4,9 @@ using System.Runtime.InteropServices;
 
 namespace NemoXengine
 {
+    [ComImport, CoClass(typeof(cNemo_AnimatedWaterClass)), Guid("266C7C10-DD3A-49B6-B3F2-8EEB0630F875")]
+    public interface cNemo_AnimatedWater : _cNemo_AnimatedWater { }
+
     /// <summary>
     /// FAppObject and FPreDeclId mark this as an application object with a predeclared instance in
     /// the type library.

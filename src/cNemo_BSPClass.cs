@@ -9,6 +9,9 @@ namespace NemoXengine {
     using stdole;
     
     
+    [ComImport, CoClass(typeof(cNemo_BSPClass)), Guid("FB4B2AFB-8329-47C3-860F-2BA821A394FF")]
+    public interface cNemo_BSP : _cNemo_BSP { }
+
     /// <summary>
     /// A class bridge to generic interface cNemo_BSP
     /// </summary>

@@ -9,6 +9,9 @@ namespace NemoXengine {
     using stdole;
     
     
+    [ComImport, CoClass(typeof(cNemo_BezierPatchClass)), Guid("560632AB-B4C2-4435-BB3F-7649FF543529")]
+    public interface cNemo_BezierPatch : _cNemo_BezierPatch { }
+
     /// <summary>
     /// A class bridge to generic interface cNemo_BezierPatch
     /// </summary>

@@ -9,6 +9,9 @@ namespace NemoXengine {
     using stdole;
     
     
+    [ComImport, CoClass(typeof(cNemo_BillboardAnimationClass)), Guid("95A3B6BF-E614-4034-B8B7-96C6C93EE7A6")]
+    public interface cNemo_BillboardAnimation : _cNemo_BillboardAnimation { }
+
     /// <summary>
     /// A class bridge to generic interface cNemo_BillboardAnimation
     /// </summary>

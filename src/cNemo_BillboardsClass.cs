@@ -1,6 +1,9 @@
 using System.Runtime.InteropServices;
 
 namespace NemoXengine {
+    [ComImport, CoClass(typeof(cNemo_BillboardsClass)), Guid("2176CC3C-CD48-464E-B27D-9240B11680DD")]
+    public interface cNemo_Billboards : _cNemo_Billboards { }
+
     /// <summary>
     /// COM coclass wrapper: every member is an extern InternalCall dispatched through the runtime
     /// to the registered component, so the GUID and each DispId must match the type library exactly

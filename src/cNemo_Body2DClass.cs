@@ -1,6 +1,9 @@
 using System.Runtime.InteropServices;
 
 namespace NemoXengine {
+    [ComImport, CoClass(typeof(cNemo_Body2DClass)), Guid("1AABF068-3AC1-4A51-9522-F5B33B9FE6E0")]
+    public interface cNemo_Body2D : _cNemo_Body2D { }
+
     /// <summary>
     /// COM coclass wrapper for one 2D rigid body; the GUID and DispIds must match the registered
     /// type library, since each extern call is dispatched by id.

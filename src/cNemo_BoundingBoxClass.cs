@@ -4,6 +4,9 @@ namespace NemoXengine {
     using DxVBLibA;
     
     
+    [ComImport, CoClass(typeof(cNemo_BoundingBoxClass)), Guid("BA79A1C1-D516-4064-A1E7-B46684716A7A")]
+    public interface cNemo_BoundingBox : _cNemo_BoundingBox { }
+
     /// <summary>
     /// The runtime builds this class from the registered COM coclass with the GUID below. It has no
     /// managed constructor or fields, so all state lives in the COM object. Callers normally go

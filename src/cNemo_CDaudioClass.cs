@@ -2,6 +2,9 @@ namespace NemoXengine {
     using System.Runtime.InteropServices;
     
     
+    [ComImport, CoClass(typeof(cNemo_CDaudioClass)), Guid("8692255D-6896-4EE9-BDF8-6D10E9DF8E08")]
+    public interface cNemo_CDaudio : _cNemo_CDaudio { }
+
     /// <summary>
     /// The runtime builds this class from the registered COM coclass with the GUID below. It holds
     /// no managed state, and every member forwards to the COM object by dispatch id.

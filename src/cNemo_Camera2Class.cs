@@ -6,6 +6,9 @@ namespace NemoXengine
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(cNemo_Camera2Class)), Guid("9CC01981-6E9B-4EDC-A011-67352C95BC0C")]
+    public interface cNemo_Camera2 : _cNemo_Camera2 { }
+
     /// <summary>
     /// COM class for the camera; every member is implemented by the COM object, so the managed side
     /// holds no state and no logic. ClassInterface 0 means no class interface is generated, and

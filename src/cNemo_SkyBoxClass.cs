@@ -4,6 +4,9 @@ using System.Runtime.InteropServices;
 
 namespace NemoXengine
 {
+  [ComImport, CoClass(typeof(cNemo_SkyBoxClass)), Guid("A951156B-47FB-4905-8200-BA40DC9EA4A0")]
+  public interface cNemo_SkyBox : _cNemo_SkyBox { }
+
   /// <summary>
   /// COM coclass wrapper; every member is extern and dispatched to the native component by its
   /// DispId, so the ids and the marshaling attributes must stay exactly as the type library
@@ -51,7 +54,15 @@ namespace NemoXengine
     /// Marshaled as a struct, so reading it gives a copy; changing a field of the returned vector
     /// does not change the scale.
     /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [SpecialName]
     [DispId(1745027072)]
-    public extern virtual DxVBLibA.D3DVECTOR VScale { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In] [param: Out] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public extern virtual DxVBLibA.D3DVECTOR get_VScale();
+
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [SpecialName]
+    [DispId(1745027072)]
+    public extern virtual void set_VScale([In] [Out] [MarshalAs(UnmanagedType.Struct)] ref DxVBLibA.D3DVECTOR p0);
   }
 }

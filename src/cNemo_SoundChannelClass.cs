@@ -3,6 +3,9 @@ using System.Runtime.InteropServices;
 
 namespace NemoXengine
 {
+  [ComImport, CoClass(typeof(cNemo_SoundChannelClass)), Guid("237E9AA8-C888-48B8-82D8-296BDA416FCC")]
+  public interface cNemo_SoundChannel : _cNemo_SoundChannel { }
+
   /// <summary>
   /// Wraps one sound channel; DispIds start at 1610809346, so the numbering must match the
   /// component's interface.

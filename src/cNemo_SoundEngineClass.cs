@@ -3,6 +3,9 @@ using System.Runtime.InteropServices;
 
 namespace NemoXengine
 {
+  [ComImport, CoClass(typeof(cNemo_SoundEngineClass)), Guid("9069CF3D-91AA-4A96-B974-290CCED5C9C2")]
+  public interface cNemo_SoundEngine : _cNemo_SoundEngine { }
+
   /// <summary>
   /// Wraps the sound engine: indexed effect buffers plus one streamed music track driven by the
   /// Dmusic members.

@@ -1,5 +1,8 @@
 namespace NemoXengine
 {
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(cNemo_SpriteClass)), System.Runtime.InteropServices.Guid("D0DC148D-197C-4675-AE42-DFACCE5C90A5")]
+    public interface cNemo_Sprite : _cNemo_Sprite { }
+
     /// <summary>
     /// COM coclass wrapper for a sprite. Every member is an extern InternalCall, so the runtime
     /// forwards each call to the native object through the interfaces listed; this class holds no

@@ -1,5 +1,8 @@
 namespace NemoXengine
 {
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(cNemo_TerrainClass)), System.Runtime.InteropServices.Guid("71AC8486-CDC8-43C6-A1C2-EC4B90AE9176")]
+    public interface cNemo_Terrain : _cNemo_Terrain { }
+
     /// <summary>
     /// COM coclass wrapper for a terrain object; every member forwards to the native object. The
     /// Guid must match the registered coclass, and with ClassInterfaceType.None, callers must reach

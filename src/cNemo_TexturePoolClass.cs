@@ -2,6 +2,9 @@ using System.Runtime.InteropServices;
 
 namespace NemoXengine {
 
+    [ComImport, CoClass(typeof(cNemo_TexturePoolClass)), Guid("6AAAEF5F-1136-40AD-AEB6-870CE23303EB")]
+    public interface cNemo_TexturePool : _cNemo_TexturePool { }
+
     /// <summary>
     /// COM coclass wrapper; every member is an extern InternalCall, so calls go to the COM object
     /// and the bodies live outside managed code. DispIds must match the type library or late-bound

@@ -10,6 +10,9 @@ namespace NemoXengine {
     using NemoMathLIB;
 
     
+    [ComImport, CoClass(typeof(cNemo_ToolsClass)), Guid("C567C6D6-A214-4270-A4DA-04387627A543")]
+    public interface cNemo_Tools : _cNemo_Tools { }
+
     /// <summary>
     /// Declares the engine's COM utility class to the runtime. ComImport means creating one
     /// activates the COM class registered under this GUID, and every member is forwarded to that

@@ -1,6 +1,9 @@
 namespace NemoXengine
 {
 
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(cNemo_VehiculeAIClass)), System.Runtime.InteropServices.Guid("B08ABD8B-5612-48CD-B6F0-D4895F9CA22C")]
+	public interface cNemo_VehiculeAI : _cNemo_VehiculeAI { }
+
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("BE8EF4AC-7284-4860-8680-666686BA69FF")]
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -1,6 +1,9 @@
 namespace NemoXengine
 {
 
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(cNemo_XFileClass)), System.Runtime.InteropServices.Guid("A862BD8A-BD6A-4E12-8523-35CE076FC6DD")]
+	public interface cNemo_XFile : _cNemo_XFile { }
+
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("3A1B0452-B721-4A14-A05B-B69226CAB134")]
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
