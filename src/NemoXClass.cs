@@ -348,7 +348,7 @@ namespace NemoXengine
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool Initialize(
             [In] int HAND,
-            [In][Optional][DefaultParameterValue(NEMO_DEVICE_TYPE.DEVICE_GAME)] NEMO_DEVICE_TYPE DeviceType,
+            [In][Optional][DefaultParameterValue(NEMO_DEVICE_TYPE.HARDWARE_DEVICE)] NEMO_DEVICE_TYPE DeviceType,
             [In][Optional][DefaultParameterValue(true)] bool winDowed,
             [In][Optional][DefaultParameterValue((short)640)][MarshalAs(UnmanagedType.Struct)] object Wi,
             [In][Optional][DefaultParameterValue((short)0x1E0)][MarshalAs(UnmanagedType.Struct)] object HI,
@@ -365,7 +365,7 @@ namespace NemoXengine
         [DispId(1610809403)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool INITIALIZE_FullScreen([In] int HAND,
-            [In][Optional][DefaultParameterValue(NEMO_DEVICE_TYPE.DEVICE_GAME)] NEMO_DEVICE_TYPE DeviceType,
+            [In][Optional][DefaultParameterValue(NEMO_DEVICE_TYPE.HARDWARE_DEVICE)] NEMO_DEVICE_TYPE DeviceType,
             [In][Optional][DefaultParameterValue((short)640)] short Wi,
             [In][Optional][DefaultParameterValue((short)0x1E0)] short HI,
             [In][Optional][DefaultParameterValue((short)0x10)] short Bpp,
@@ -375,13 +375,12 @@ namespace NemoXengine
             [In] bool USE_STENCIL = false);
 
         /// <summary>
-        /// The default device type here is DEVICE_REF, not the DEVICE_GAME used by the other
-        /// initializers.
+        /// The default device type is HARDWARE_DEVICE, as in the other initializers.
         /// </summary>
         [DispId(1610809404)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool INITIALIZE_Windowed([In] int HAND,
-            [In] NEMO_DEVICE_TYPE DeviceType = NEMO_DEVICE_TYPE.DEVICE_REF);
+            [In] NEMO_DEVICE_TYPE DeviceType = NEMO_DEVICE_TYPE.HARDWARE_DEVICE);
 
         [DispId(1610809405)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -269,12 +269,10 @@ namespace NemoXengine {
         bool INITIALIZE_FullScreen([In()] int HAND, [MarshalAs(UnmanagedType.I4)] [In()] [Optional()] [DefaultParameterValue(global::NemoMathLIB.NEMO_DEVICE_TYPE.HARDWARE_DEVICE)] global::NemoMathLIB.NEMO_DEVICE_TYPE DeviceType, [MarshalAs(UnmanagedType.I2)] [In()] [Optional()] [DefaultParameterValue(((short)(640)))] short Wi, [MarshalAs(UnmanagedType.I2)] [In()] [Optional()] [DefaultParameterValue(((short)(480)))] short HI, [MarshalAs(UnmanagedType.I2)] [In()] [Optional()] [DefaultParameterValue(((short)(16)))] short Bpp, [In()] [Optional()] [DefaultParameterValue(true)] bool VertSincOFF, [In()] [Optional()] [DefaultParameterValue(((float)(1)))] float GamaLevel, [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] [DefaultParameterValue(((short)(1)))] object NumBUFFERS, [In()] [Optional()] [DefaultParameterValue(false)] bool USE_STENCIL);
         
         /// <summary>
-        /// The default device type here is default(NEMO_DEVICE_TYPE), the enum's zero value.
-        /// Initialize and INITIALIZE_FullScreen default to HARDWARE_DEVICE instead, so leaving
-        /// DeviceType out does not give the same result in all three.
+        /// The default device type is HARDWARE_DEVICE, as in Initialize and INITIALIZE_FullScreen.
         /// </summary>
         [DispId(1610809404)]
-        bool INITIALIZE_Windowed([In()] int HAND, [MarshalAs(UnmanagedType.I4)] [In()] [Optional()] [DefaultParameterValue(default(global::NemoMathLIB.NEMO_DEVICE_TYPE))] global::NemoMathLIB.NEMO_DEVICE_TYPE DeviceType);
+        bool INITIALIZE_Windowed([In()] int HAND, [MarshalAs(UnmanagedType.I4)] [In()] [Optional()] [DefaultParameterValue(global::NemoMathLIB.NEMO_DEVICE_TYPE.HARDWARE_DEVICE)] global::NemoMathLIB.NEMO_DEVICE_TYPE DeviceType);
         
         [DispId(1610809405)]
         void Nemo_DoEvents();

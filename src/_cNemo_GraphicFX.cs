@@ -122,12 +122,12 @@ namespace NemoXengine
         void Set_MultiTextureFX([In] [Optional] [DefaultParameterValue(NEMO_MULTITEXTUREFX.NEMO_DARKMAPPING)] NEMO_MULTITEXTUREFX style, [In] [Optional] [DefaultParameterValue(0)] int Stage0, [In] [Optional] [DefaultParameterValue(1)] int Stage1, [In] [Optional] [DefaultParameterValue((short)(-1))] [MarshalAs(UnmanagedType.Struct)] object Stage0TextureCoordIndex, [In] [Optional] [DefaultParameterValue((short)(-1))] [MarshalAs(UnmanagedType.Struct)] object Stage1TextureCoordIndex, [In] bool Use_AlpahBlending = true);
 
         /// <summary>
-        /// The defaults modulate the texture factor with the current colour and select the texture
-        /// factor for alpha.
+        /// The defaults modulate the texture with the current colour and select the texture for
+        /// alpha.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809366)]
-        void Set_MultiTextureFXCustom([In] int Stage = 0, [In] NemoMathLIB.NEMO_TEXTUREOPERATION COLOR_OPERATION = NemoMathLIB.NEMO_TEXTUREOPERATION.NEMO_TEXTOP_MODULATE, [In] NemoMathLIB.NEMO_TEXTURERENDERSTATE COLOR_ARGUMENT1 = NemoMathLIB.NEMO_TEXTURERENDERSTATE.NEMO_REND_TFACTOR, [In] NemoMathLIB.NEMO_TEXTURERENDERSTATE COLOR_ARGUMENT2 = NemoMathLIB.NEMO_TEXTURERENDERSTATE.NEMO_REND_CURRENT, [In] NemoMathLIB.NEMO_TEXTUREOPERATION ALPHA_OPERATION = NemoMathLIB.NEMO_TEXTUREOPERATION.NEMO_TEXTOP_SELECTARG1, [In] NemoMathLIB.NEMO_TEXTURERENDERSTATE ALPHA_ARGUMENT1 = NemoMathLIB.NEMO_TEXTURERENDERSTATE.NEMO_REND_TFACTOR, [In] NemoMathLIB.NEMO_TEXTURERENDERSTATE ALPHA_ARGUMENT2 = NemoMathLIB.NEMO_TEXTURERENDERSTATE.NEMO_REND_CURRENT);
+        void Set_MultiTextureFXCustom([In] int Stage = 0, [In] NemoMathLIB.NEMO_TEXTUREOPERATION COLOR_OPERATION = NemoMathLIB.NEMO_TEXTUREOPERATION.NEMO_TEXTOP_MODULATE, [In] NemoMathLIB.NEMO_TEXTURERENDERSTATE COLOR_ARGUMENT1 = NemoMathLIB.NEMO_TEXTURERENDERSTATE.D3DTA_TEXTURE, [In] NemoMathLIB.NEMO_TEXTURERENDERSTATE COLOR_ARGUMENT2 = NemoMathLIB.NEMO_TEXTURERENDERSTATE.NEMO_REND_CURRENT, [In] NemoMathLIB.NEMO_TEXTUREOPERATION ALPHA_OPERATION = NemoMathLIB.NEMO_TEXTUREOPERATION.NEMO_TEXTOP_SELECTARG1, [In] NemoMathLIB.NEMO_TEXTURERENDERSTATE ALPHA_ARGUMENT1 = NemoMathLIB.NEMO_TEXTURERENDERSTATE.D3DTA_TEXTURE, [In] NemoMathLIB.NEMO_TEXTURERENDERSTATE ALPHA_ARGUMENT2 = NemoMathLIB.NEMO_TEXTURERENDERSTATE.NEMO_REND_CURRENT);
 
         /// <summary>
         /// Defaults to stage 1, the second stage, leaving stage 0 untouched.

@@ -240,11 +240,11 @@ namespace NemoXengine
         public virtual extern void Set_AlphaTestingEnable([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] ref bool Enable);
 
         /// <summary>
-        /// If no function is given, the alpha test uses D3DCMP_ALWAYS, which lets every pixel pass.
+        /// If no function is given, the alpha test uses D3DCMP_GREATEREQUAL, as in the interface.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809387)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void Set_AlphaTestingFunction([System.Runtime.InteropServices.In] DxVBLibA.CONST_D3DCMPFUNC alphaFunc = DxVBLibA.CONST_D3DCMPFUNC.D3DCMP_ALWAYS);
+        public virtual extern void Set_AlphaTestingFunction([System.Runtime.InteropServices.In] DxVBLibA.CONST_D3DCMPFUNC alphaFunc = DxVBLibA.CONST_D3DCMPFUNC.D3DCMP_GREATEREQUAL);
 
         [System.Runtime.InteropServices.DispId(1610809388)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

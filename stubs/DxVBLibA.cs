@@ -6,7 +6,7 @@ namespace DxVBLibA
 {
     public enum CONST_D3DBLEND { }
     public enum CONST_D3DBLENDOP { }
-    public enum CONST_D3DCMPFUNC { D3DCMP_GREATEREQUAL = 7, D3DCMP_ALWAYS = 8 }
+    public enum CONST_D3DCMPFUNC { D3DCMP_GREATEREQUAL = 7 }
     public enum CONST_D3DCULL { }
     public enum CONST_D3DFOGMODE { D3DFOG_LINEAR = 3 }
     public enum CONST_D3DFORMAT { }

@@ -28,4 +28,24 @@ public class CoClassTests
         var engineClasses = types.Where(t => t.IsClass && t.IsImport).Select(t => t.Name).OrderBy(n => n);
         Assert.Equal(engineClasses, coclassInterfaces.Select(t => t.Name + "Class").OrderBy(n => n));
     }
+
+    // A caller gets the defaults of the type it calls through: new X() those of the interface,
+    // new XClass() those of the class. Both come from one type library, so they must agree.
+    [Fact]
+    public void Every_class_gives_the_defaults_of_its_interfaces()
+    {
+        foreach (var coclass in typeof(NemoXClass).Assembly.GetTypes().Where(t => t.IsClass && t.IsImport))
+            foreach (var face in coclass.GetInterfaces().Where(i => !i.IsDefined(typeof(ComEventInterfaceAttribute), false)))
+            {
+                var map = coclass.GetInterfaceMap(face);
+                for (int m = 0; m < map.InterfaceMethods.Length; m++)
+                {
+                    var declared = map.InterfaceMethods[m].GetParameters();
+                    var implemented = map.TargetMethods[m].GetParameters();
+                    for (int p = 0; p < declared.Length; p++)
+                        Assert.True(Equals(declared[p].DefaultValue, implemented[p].DefaultValue),
+                            coclass.Name + "." + map.TargetMethods[m].Name + " " + declared[p].Name + ": " + face.Name + " gives " + declared[p].DefaultValue + ", the class " + implemented[p].DefaultValue);
+                }
+            }
+    }
 }
