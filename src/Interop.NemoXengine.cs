@@ -27,12 +27,12 @@ namespace NemoXengine
         /// The engine calls Progress through the connection point. Both arguments are passed by
         /// reference so that a handler can change the values seen by the caller.
         /// </summary>
-        public void Progress(ref string a, ref short b)
+        public void Progress(ref string ProcessTitle, ref short PercentDone)
         {
             // When no delegate is attached the notification is dropped silently.
             if (m_ProgressDelegate != null)
             {
-                m_ProgressDelegate(ref a, ref b);
+                m_ProgressDelegate(ref ProcessTitle, ref PercentDone);
                 return;
             }
         }
@@ -62,27 +62,11 @@ namespace NemoXengine
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pPoint = null;
-            System.Guid tmp = new System.Guid(new byte[] {
-                        18,
-                        157,
-                        158,
-                        27,
-                        210,
-                        170,
-                        142,
-                        74,
-                        146,
-                        149,
-                        93,
-                        23,
-                        241,
-                        231,
-                        180,
-                        239});
-            // FindConnectionPoint looks up the event interface by the GUID built above. The result
+            System.Guid eventInterfaceId = typeof(__cNemo_Mesh).GUID;
+            // FindConnectionPoint looks up the event interface by its GUID. The result
             // replaces m_ConnectionPoint and a new empty sink list is created.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out pPoint);
+            this.m_ConnectionPoint = pPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -100,11 +84,9 @@ namespace NemoXengine
                     this.Init();
                 }
                 __cNemo_Mesh_SinkHelper helper = new __cNemo_Mesh_SinkHelper();
-                int cookie = 0;
-                // Advise comes before the cookie and delegate are stored. If Advise throws, the
-                // helper is never added to the list and the lock is still released.
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
-                helper.m_dwCookie = cookie;
+                // Advise stores the cookie in the helper before the delegate is stored. If Advise
+                // throws, the helper is never added to the list and the lock is still released.
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // The delegate is assigned after Advise, so a Progress callback that arrives in
                 // between finds a null delegate and is ignored rather than failing.
                 helper.m_ProgressDelegate = handler;
@@ -151,7 +133,7 @@ namespace NemoXengine
                                 // again.
                                 if ((helperCount <= 1))
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }

@@ -36,7 +36,7 @@ namespace NemoXengine
                         __cNemo_Mesh_SinkHelper helper = ((__cNemo_Mesh_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 }
             }
             catch (System.Exception)
