@@ -7,12 +7,12 @@ namespace NemoXengine
     using NemoMathLIB;
 
     /// <summary>
-    /// This is a dual interface: TypeLibType 0x10d0 includes the dual and dispatchable flags, so
+    /// This is a dual interface: its TypeLibType includes the dual and dispatchable flags, so
     /// calls go through the vtable. Declaration order must therefore match the type library slot by
     /// slot. Reordering, inserting or deleting a member shifts every later slot and makes calls
     /// land on the wrong native method, even though the DispIds stay the same.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10d0), Guid("1CE28171-BEB2-42F3-AD6E-F6DEA765F66A")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("1CE28171-BEB2-42F3-AD6E-F6DEA765F66A")]
     public interface _cNemo_Mesh
     {
         /// <summary>

@@ -18,7 +18,7 @@ namespace NemoXengine
 	/// attribute breaks the match with the native type library; any such change has to be made in
 	/// the native library as well.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("D502940A-4CF5-45AB-AAF8-20C2E949D3F7")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComSourceInterfaces(typeof(NemoXengine.__cNemo_Mesh))]

@@ -22,7 +22,7 @@ namespace NemoXengine
         /// the type library, because late-bound callers dispatch by these numbers.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)]
-        public virtual extern void CubeMap_Begin([In, Out, Optional, DefaultParameterValue((float)0.5f)] ref float Near, [In] float FarView = 8000f);
+        public virtual extern void CubeMap_Begin([In, Out, Optional, DefaultParameterValue(0.5f)] ref float Near, [In] float FarView = 8000f);
         /// <summary>
         /// The face id goes by reference, so a caller's variable can be changed by the call. Pass a
         /// local copy where the value must stay fixed.

@@ -16,7 +16,7 @@ namespace NemoXengine
     /// </summary>
     [ComImport]
     [Guid("29A4B389-3CD4-4F91-B4E0-127119C37272")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class cNemo_SpriteAnimationClass : _cNemo_SpriteAnimation, cNemo_SpriteAnimation
     {

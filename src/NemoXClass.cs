@@ -17,7 +17,7 @@ namespace NemoXengine
     /// </summary>
     [ComImport]
     [Guid("251251CB-EA23-4CB2-A2A1-07FEAF497070")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class NemoXClass : _NemoX, NemoX
     {

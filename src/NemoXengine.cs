@@ -12,7 +12,7 @@ namespace NemoXengine
     /// one half. Members are dispatched by DispId, so changing an id breaks the binding even if the
     /// name stays.
     /// </summary>
-    [ComImport, Guid("8F22A95D-0CBE-460B-8541-F06E72166B8F"), TypeLibType(0x10d0)]
+    [ComImport, Guid("8F22A95D-0CBE-460B-8541-F06E72166B8F"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cNemo_MD2
     {
         /// <summary>
@@ -28,9 +28,9 @@ namespace NemoXengine
         [SpecialName, DispId(0x68050003), MethodImpl(MethodImplOptions.InternalCall)]
         void set_Dot3BumpMapping_LightVector([In][Out] ref DxVBLibA.D3DVECTOR p0);
         [DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall)]
-        void Dot3Set_HeightFactor([Out, In, DefaultParameterValue((float) 1f), Optional] ref float HeightFactor);
+        void Dot3Set_HeightFactor([Out, In, DefaultParameterValue(1f), Optional] ref float HeightFactor);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030009)]
-        void Dot3Set_NormalMapBumpFactor([DefaultParameterValue((float) 255f), In, Out, Optional] ref float BumpyFactor);
+        void Dot3Set_NormalMapBumpFactor([DefaultParameterValue(255f), In, Out, Optional] ref float BumpyFactor);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000a)]
         void Free();
         [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall)]
@@ -106,7 +106,7 @@ namespace NemoXengine
     /// lower parts. DispIds differ from the MD2 interface for same-named members, so the two cannot
     /// share a dispatch table.
     /// </summary>
-    [ComImport, Guid("062653BA-A4CA-46CA-B7F6-6D8315951341"), TypeLibType(0x10d0)]
+    [ComImport, Guid("062653BA-A4CA-46CA-B7F6-6D8315951341"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cNemo_MD3
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68050003), SpecialName]
@@ -114,9 +114,9 @@ namespace NemoXengine
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68050003)]
         DxVBLibA.D3DVECTOR get_Dot3BumpMapping_LightVector();
         [DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall)]
-        void Dot3Set_HeightFactor([In, Optional, DefaultParameterValue((float) 1f), Out] ref float HeightFactor);
+        void Dot3Set_HeightFactor([In, Optional, DefaultParameterValue(1f), Out] ref float HeightFactor);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030009)]
-        void Dot3Set_NormalMapBumpFactor([DefaultParameterValue((float) 255f), In, Optional, Out] ref float BumpyFactor);
+        void Dot3Set_NormalMapBumpFactor([DefaultParameterValue(255f), In, Optional, Out] ref float BumpyFactor);
         [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall)]
         void Free();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000e)]

@@ -10,7 +10,7 @@ namespace NemoXengine {
     /// Keep every method in the order shown: inserting, removing or reordering one shifts the
     /// vtable slots of all later methods.
     /// </summary>
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("53506119-4746-4D5C-8E83-64ADDE37D790")]
     [ComImport()]
     public interface _NemoX {

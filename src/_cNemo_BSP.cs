@@ -1,12 +1,12 @@
 namespace NemoXengine {
     /// <summary>
     /// COM interop view of the engine's level-map object; members are dispatched by DispId, so the
-    /// numbers must match the type library and not be renumbered. TypeLibType 4304 marks it as a
+    /// numbers must match the type library and not be renumbered. Its TypeLibType flags mark it as a
     /// dual, dispatchable, hidden interface.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("FB4B2AFB-8329-47C3-860F-2BA821A394FF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _cNemo_BSP {
         
         /// <summary>

@@ -8,7 +8,7 @@ namespace NemoXengine
     /// IDispatch by DispId, so renaming a member here is harmless but changing a DispId breaks
     /// binding.
     /// </summary>
-    [TypeLibType(4304), ComImport, Guid("BA79A1C1-D516-4064-A1E7-B46684716A7A")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport, Guid("BA79A1C1-D516-4064-A1E7-B46684716A7A")]
     public interface _cNemo_BoundingBox
     {
         [DispId(0x60030006)]

@@ -7,7 +7,7 @@ namespace NemoXengine
     /// COM dispatch interface for CD audio control; members bind by DispId, so the ids must match
     /// the type library.
     /// </summary>
-    [ComImport, Guid("8692255D-6896-4EE9-BDF8-6D10E9DF8E08"), TypeLibType(4304)]
+    [ComImport, Guid("8692255D-6896-4EE9-BDF8-6D10E9DF8E08"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cNemo_CDaudio
     {
         [DispId(0x60030000)]

@@ -6,7 +6,7 @@ using NemoMathLIB;
 
 namespace NemoXengine
 {
-	[ComImport, TypeLibType((short) 4304), Guid("66198917-7854-4BC6-983D-8F4B13EB08CF")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("66198917-7854-4BC6-983D-8F4B13EB08CF")]
 	public interface _cNemo_Camera
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -6,7 +6,7 @@ namespace NemoXengine
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 4304), Guid("9CC01981-6E9B-4EDC-A011-67352C95BC0C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("9CC01981-6E9B-4EDC-A011-67352C95BC0C")]
     public interface _cNemo_Camera2
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -10,7 +10,7 @@ namespace NemoXengine
     /// reordering members here changes nothing at runtime, but a changed DispId breaks the call.
     /// </summary>
     [Guid("1B030C14-D9A6-49C2-8336-0B2FAF1685CB")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _cNemo_Font
     {

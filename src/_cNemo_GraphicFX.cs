@@ -10,7 +10,7 @@ namespace NemoXengine
     /// are dispatched by DispId.
     /// </summary>
     [Guid("969681E7-26B0-4C1E-A27A-BA38A0ED1A3B")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _cNemo_GraphicFX
     {

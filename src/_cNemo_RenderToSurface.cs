@@ -8,7 +8,7 @@ namespace NemoXengine
     /// COM dispatch interface for rendering into a texture or a cube map. DispIds must match the
     /// type library, so members cannot be renumbered or reordered.
     /// </summary>
-    [ComImport, TypeLibType((short) 4304), Guid("14199FDA-2B11-4A59-B8B3-A0F4B59CA7E9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("14199FDA-2B11-4A59-B8B3-A0F4B59CA7E9")]
     public interface _cNemo_RenderToSurface
     {
         /// <summary>

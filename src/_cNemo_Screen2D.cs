@@ -8,7 +8,7 @@ namespace NemoXengine
     /// COM dispatch interface for immediate 2D drawing. Color arguments are 32-bit ints passed
     /// straight to the engine.
     /// </summary>
-    [ComImport, TypeLibType((short) 4304), Guid("8B1D010A-020A-4F57-BBE6-8DD253864CAD")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("8B1D010A-020A-4F57-BBE6-8DD253864CAD")]
     public interface _cNemo_Screen2D
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace NemoXengine
     /// COM dispatch interface for loading, saving and configuring DirectX 8 vertex and pixel
     /// shaders.
     /// </summary>
-    [ComImport, TypeLibType((short) 4304), Guid("839C61E7-595C-4BDD-8821-D41F6C972D2E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("839C61E7-595C-4BDD-8821-D41F6C972D2E")]
     public interface _cNemo_Shader
     {
         [DispId(1610809344)]

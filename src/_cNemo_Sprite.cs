@@ -8,7 +8,7 @@ namespace NemoXengine
     /// COM dispatch interface for a sprite; the GUID and TypeLibType flags must match the
     /// registered type library, or casts from the COM object fail at runtime.
     /// </summary>
-    [ComImport, Guid("D0DC148D-197C-4675-AE42-DFACCE5C90A5"), TypeLibType(4304)]
+    [ComImport, Guid("D0DC148D-197C-4675-AE42-DFACCE5C90A5"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cNemo_Sprite
     {
         /// <summary>
@@ -190,7 +190,7 @@ namespace NemoXengine
         /// unless a lower value is given.
         /// </summary>
         [DispId(0x6003003c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Set_SpriteColorRGB([In] int Color, [In, Optional, DefaultParameterValue((float) 1f)] float AlphaTransparency);
+        void Set_SpriteColorRGB([In] int Color, [In, Optional, DefaultParameterValue(1f)] float AlphaTransparency);
         /// <summary>
         /// The whole colour, alpha included, comes from the single packed int, with no separate
         /// transparency argument.

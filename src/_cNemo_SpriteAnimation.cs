@@ -9,7 +9,7 @@ namespace NemoXengine
     /// early-bound calls go through the vtable slot while late-bound calls use the DispId.
     /// Reordering or inserting members here breaks the binding.
     /// </summary>
-    [ComImport, Guid("E0F87B86-C7FE-42C7-B831-9F46FAD056D7"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("E0F87B86-C7FE-42C7-B831-9F46FAD056D7"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cNemo_SpriteAnimation
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace NemoXengine
     /// 0x60030009, come from the type library. Member order must stay as declared to keep the
     /// vtable slots aligned.
     /// </summary>
-    [TypeLibType((short) 0x10d0), Guid("71AC8486-CDC8-43C6-A1C2-EC4B90AE9176"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("71AC8486-CDC8-43C6-A1C2-EC4B90AE9176"), ComImport]
     public interface _cNemo_Terrain
     {
         [DispId(0x60030003), MethodImpl(MethodImplOptions.InternalCall)]

@@ -9,7 +9,7 @@ namespace NemoXengine
     /// </summary>
     [ComImport]
     [Guid("6AAAEF5F-1136-40AD-AEB6-870CE23303EB")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cNemo_TexturePool
     {
         [DispId(1610809344)]

@@ -7,7 +7,7 @@ namespace NemoXengine
     /// COM interop view of the vehicle AI class; calls are routed by DispId, so each DispId must
     /// keep matching the engine's type library even if methods are renamed or reordered here.
     /// </summary>
-    [Guid("B08ABD8B-5612-48CD-B6F0-D4895F9CA22C"), ComImport, TypeLibType((short) 0x10d0)]
+    [Guid("B08ABD8B-5612-48CD-B6F0-D4895F9CA22C"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cNemo_VehiculeAI
     {
         /// <summary>

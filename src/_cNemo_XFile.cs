@@ -9,7 +9,7 @@ namespace NemoXengine
     /// COM interop view of the mesh object; as with the vehicle AI, DispIds and the order of
     /// declaration must keep matching the engine's type library.
     /// </summary>
-    [Guid("A862BD8A-BD6A-4E12-8523-35CE076FC6DD"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("A862BD8A-BD6A-4E12-8523-35CE076FC6DD"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _cNemo_XFile
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030009)]

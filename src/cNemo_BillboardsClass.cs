@@ -10,7 +10,7 @@ namespace NemoXengine {
     /// or calls bind to the wrong method or fail.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("E67C92A2-3731-48C8-8B80-2B0CF4830F83")]
     public class cNemo_BillboardsClass : _cNemo_Billboards, cNemo_Billboards {

@@ -9,7 +9,7 @@ namespace NemoXengine {
     /// type library, since each extern call is dispatched by id.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("1FB3FF0B-26C2-4D34-8DE2-78DDC40BBF06")]
     public class cNemo_Body2DClass : _cNemo_Body2D, cNemo_Body2D {

@@ -12,7 +12,7 @@ namespace NemoXengine {
     /// managed constructor or fields, so all state lives in the COM object. Callers normally go
     /// through the cNemo_BoundingBox interface rather than this class.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(11)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FAppObject | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FPreDeclId)]
     [System.Runtime.InteropServices.GuidAttribute("2C9BD080-3C8B-4E25-938D-6A19981799A5")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -9,7 +9,7 @@ namespace NemoXengine {
     /// The runtime builds this class from the registered COM coclass with the GUID below. It holds
     /// no managed state, and every member forwards to the COM object by dispatch id.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(11)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FAppObject | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FPreDeclId)]
     [System.Runtime.InteropServices.GuidAttribute("4D7D257C-1670-49A1-ABD1-8DAE69EEF710")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]

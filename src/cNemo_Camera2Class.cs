@@ -11,10 +11,10 @@ namespace NemoXengine
 
     /// <summary>
     /// COM class for the camera; every member is implemented by the COM object, so the managed side
-    /// holds no state and no logic. ClassInterface 0 means no class interface is generated, and
+    /// holds no state and no logic. ClassInterfaceType.None means no class interface is generated, and
     /// callers reach members through the listed interfaces.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 11), Guid("4515D272-89A1-4743-A0F2-48453B74DF00")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), Guid("4515D272-89A1-4743-A0F2-48453B74DF00")]
     public class cNemo_Camera2Class : _cNemo_Camera2, cNemo_Camera2
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace NemoXengine
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibType((short) 2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("D8113D00-3E5B-403A-93CD-C8DB988C39C9")]
     public class cNemo_SpriteClass : _cNemo_Sprite, cNemo_Sprite
     {

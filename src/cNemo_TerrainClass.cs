@@ -11,7 +11,7 @@ namespace NemoXengine
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("54804B6F-0940-4438-9295-FCAC8B37CEC8")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibType((short) 2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class cNemo_TerrainClass : _cNemo_Terrain, cNemo_Terrain
     {
         /// <summary>

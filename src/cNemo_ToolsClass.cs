@@ -17,14 +17,14 @@ namespace NemoXengine {
     /// Declares the engine's COM utility class to the runtime. ComImport means creating one
     /// activates the COM class registered under this GUID, and every member is forwarded to that
     /// object. Members can't be given C# bodies, and this declaration can't hold state.
-    /// ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated and calls go
-    /// through _cNemo_Tools and cNemo_Tools. TypeLibType 11 is the flag set 1|2|8 (application
-    /// object, creatable, predeclared id), which has to stay in line with the type library.
+    /// ClassInterfaceType.None means no class interface is generated and calls go through
+    /// _cNemo_Tools and cNemo_Tools. The TypeLibType flags (application object, creatable,
+    /// predeclared id) have to stay in line with the type library.
     /// </summary>
     [ComImport]
     [Guid("355B5FD4-03A5-4EAC-B833-710658AABBAC")]
-    [TypeLibType(((short)(11)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class cNemo_ToolsClass : _cNemo_Tools, cNemo_Tools {
         /// <summary>
         /// Every member follows this pattern: extern plus InternalCall means the runtime routes the

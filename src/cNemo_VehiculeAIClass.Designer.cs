@@ -7,7 +7,7 @@ namespace NemoXengine
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("BE8EF4AC-7284-4860-8680-666686BA69FF")]
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	public class cNemo_VehiculeAIClass : _cNemo_VehiculeAI, cNemo_VehiculeAI
 	{
 

@@ -7,7 +7,7 @@ namespace NemoXengine
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("3A1B0452-B721-4A14-A05B-B69226CAB134")]
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	public class cNemo_XFileClass : _cNemo_XFile, cNemo_XFile
 	{
 

@@ -12,7 +12,7 @@ namespace NemoXengine
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("2176CC3C-CD48-464E-B27D-9240B11680DD")]
 	[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface _cNemo_Billboards {
 		/// <summary>
 		/// Every ref parameter here marshals by reference in both directions, so the component may
@@ -112,7 +112,7 @@ namespace NemoXengine
 	/// own dispatch numbers.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.GuidAttribute("1AABF068-3AC1-4A51-9522-F5B33B9FE6E0")]
 	[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
 	public interface _cNemo_Body2D {
