@@ -6,7 +6,7 @@ using Xunit;
 
 public class CoClassTests
 {
-    // The coclass interfaces of src/Reference.cs carry Guids of their own.
+    // These coclass interfaces carry Guids of their own.
     static readonly string[] OwnGuids = { "cNemo_Multimedia", "cNemo_PAK2", "cNemo_ParticleEngine", "cNemo_PathFollower" };
 
     [Fact]
